@@ -1,0 +1,6 @@
+namespace QuasaLia.WADAL.Common
+{
+    public class Location
+    {
+    }
+}
