@@ -53,15 +53,13 @@ public class Project_UserControls_Project200X150RECOMMANDED_DISCOVER : System.We
 
         set
         {
-            ProjectShowModel model = value;
-
             // The path is built relative, from CreationCode, CategoryID and UserID, e.g.
             // "../Project/ProjectPics/C1/3/42/200x150.jpg". A null value throws here before
             // anything is stored.
-            model.ImagePath = "../Project/ProjectPics/" + value.CreationCode + "/" + value.CategoryID + "/" + value.UserID + "/" + "200x150.jpg";
+            value.ImagePath = "../Project/ProjectPics/" + value.CreationCode + "/" + value.CategoryID + "/" + value.UserID + "/" + "200x150.jpg";
             // Stored in ViewState so the project survives round-trips; the model must be
             // serializable.
-            ViewState["Project"] = model;
+            ViewState["Project"] = value;
         }
     }
 
